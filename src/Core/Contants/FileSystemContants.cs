@@ -1,0 +1,6 @@
+namespace Quadelio.Evsavik.Core.Contants;
+
+public static class FileSystemContants
+{
+    public const string WsaRootDirectoryPath = "/";
+}
