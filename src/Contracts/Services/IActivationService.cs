@@ -1,0 +1,6 @@
+namespace Quadelio.Evsavik.Contracts.Services;
+
+public interface IActivationService
+{
+    void Activate(object activationArgs);
+}

@@ -1,0 +1,6 @@
+namespace Quadelio.Evsavik.Contracts.Services;
+
+public interface IPageService
+{
+    Type GetPageType(string key);
+}
