@@ -9,6 +9,7 @@ using CommunityToolkit.WinUI.UI.Controls;
 
 using Quadelio.Evsavik.Models;
 using Quadelio.Evsavik.ViewModels;
+using FileInfo = Quadelio.Evsavik.Models.FileInfo;
 
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
