@@ -26,6 +26,8 @@ public sealed partial class SettingsViewModel : ObservableRecipient
     [ObservableProperty]
     private ElementTheme elementTheme;
 
+    public string VersionDescription { get; } = GetVersionDescription();
+
     /// <summary>
     /// When the setting has never been saved, this reads true.
     /// </summary>
