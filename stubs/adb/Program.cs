@@ -2,20 +2,33 @@
 // state lives in the folder named by EVSAVIK_ADB_STATE. It answers only the commands that
 // AdbService sends, in adb's output format, and does their work on that folder:
 //   address         the address the device answers on (default 127.0.0.1:58526)
-//   server, connected   whether the adb server runs and which address is connected
+//   server, connected   whether the adb server runs (the pid of its process) and which address is connected
 //   props.txt       getprop values as name=value lines; uname holds the kernel release
 //   processes.txt   running processes as "pid cpu name" lines
 //   intents.log     every "am start" intent, one per line
 //   fs/             the device's files (fs/sdcard/...), installed apps as fs/data/app/{package}/base.apk
+// Like adb's daemon, the server is a process of this program ("fork-server") that runs until
+// kill-server or until its state folder is gone.
+using System.Diagnostics;
 using System.Text;
 using Quadelio.Evsavik.Core.Services;
 
 var state = Environment.GetEnvironmentVariable("EVSAVIK_ADB_STATE") ?? Path.Combine(Path.GetTempPath(), "evsavik-adb");
+string StatePath(string name) => Path.Combine(state, name);
+if (args is ["fork-server"])
+{
+    while (File.Exists(StatePath("server")))
+    {
+        Thread.Sleep(200);
+    }
+
+    return 0;
+}
+
 var fsRoot = Path.GetFullPath(Path.Combine(state, "fs"));
 var appRoot = Path.Combine(fsRoot, "data", "app");
 Directory.CreateDirectory(appRoot);
 
-string StatePath(string name) => Path.Combine(state, name);
 string ReadState(string name, string fallback = "") => File.Exists(StatePath(name)) ? File.ReadAllText(StatePath(name)).Trim() : fallback;
 string DevicePath(string path) => Path.GetFullPath(Path.Combine(fsRoot, path.TrimStart('/')));
 List<string> Processes() => File.Exists(StatePath("processes.txt")) ? File.ReadAllLines(StatePath("processes.txt")).Where(x => x.Trim().Length > 0).ToList() : new();
@@ -35,6 +48,9 @@ void EnsureServer()
         Console.Error.WriteLine("* daemon not running; starting now at tcp:5037");
         Console.Error.WriteLine("* daemon started successfully");
         File.WriteAllText(StatePath("server"), "");
+        var server = Process.Start(new ProcessStartInfo(Environment.ProcessPath!, "fork-server")
+            { RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true })!;
+        File.WriteAllText(StatePath("server"), server.Id.ToString());
     }
 }
 
@@ -62,7 +78,13 @@ switch (rest[0])
         EnsureServer();
         return 0;
     case "kill-server":
+        var serverId = ReadState("server");
         File.Delete(StatePath("server"));
+        if (int.TryParse(serverId, out var pid) && Process.GetProcesses().FirstOrDefault(x => x.Id == pid) is { } running)
+        {
+            running.WaitForExit(TimeSpan.FromSeconds(5));
+        }
+
         File.Delete(StatePath("connected"));
         return 0;
     case "connect":

@@ -43,6 +43,7 @@ public sealed class DeviceTests : IDisposable
         await Assert.ThrowsAsync<AdbException>(device.AdbService.FetchBasicInfoAsync);
 
         await device.AdbService.StartAdbServerAsync();
+        Assert.True(device.AdbService.IsAdbServerRunning());
         Assert.NotNull(await device.AdbService.ConnectWsaAsync());
         Assert.Equal("13", (await device.AdbService.FetchBasicInfoAsync()).AndroidVersion);
     }
