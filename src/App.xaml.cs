@@ -70,8 +70,6 @@ public partial class App : Application
                 services.AddTransient<ProcessViewerPage>();
                 services.AddTransient<QrCodeScanViewModel>();
                 services.AddTransient<QrCodeScanPage>();
-                services.AddTransient<AndroidWebViewViewModel>();
-                services.AddTransient<AndroidWebViewPage>();
                 services.AddTransient<TroubleshootingViewModel>();
                 services.AddTransient<TroubleshootingPage>();
                 services.AddTransient<AboutViewModel>();

@@ -19,7 +19,6 @@ public class PageService : IPageService
         Configure<FileTransferViewModel, FileTransferPage>();
         Configure<ProcessViewerViewModel, ProcessViewerPage>();
         Configure<QrCodeScanViewModel, QrCodeScanPage>();
-        Configure<AndroidWebViewViewModel, AndroidWebViewPage>();
         Configure<TroubleshootingViewModel, TroubleshootingPage>();
         Configure<AboutViewModel, AboutPage>();
         Configure<BuyMeCoffeeViewModel, BuyMeCoffeePage>();

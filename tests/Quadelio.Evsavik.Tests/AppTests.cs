@@ -103,6 +103,10 @@ public sealed class AppTests : IDisposable
         await device.WsaService.SetDesktopShortcutForApp(PackageId, "My notes");
 
         Assert.True(File.Exists(Path.Combine(device.Windows, "desktop", "My notes.lnk")));
+        device.AddWindowsShortcut("com.example.odd", "Odd", offset: 1);
+        device.WsaService.LoadWsaAppInfoDict();
+        await device.WsaService.SetDesktopShortcutForApp("com.example.odd", null);
+        Assert.True(File.Exists(Path.Combine(device.Windows, "desktop", "com.example.odd.lnk")));
         await Assert.ThrowsAsync<FileNotFoundException>(() => device.WsaService.SetDesktopShortcutForApp("com.example.none", null));
     }
 }

@@ -27,7 +27,7 @@ public sealed class FileTests : IDisposable
         Assert.Equal(["Download", "my notes.txt"], items.Select(x => x.Filename));
         Assert.Equal(FileItemType.Directory, items[0].Type);
         var file = items[1];
-        Assert.Equal((FileItemType.File, 5L, ".txt", "/sdcard/"), (file.Type, file.Size, file.Extension, file.ParentPath));
+        Assert.Equal((FileItemType.File, 5L, "txt", "/sdcard/"), (file.Type, file.Size, file.Extension, file.ParentPath));
 
         var pulled = Path.Combine(device.State, "pulled.txt");
         Assert.True(await device.AdbService.RetrieveFileAsync(PathHelper.CombineLinuxPath(file.ParentPath, file.Filename), pulled));

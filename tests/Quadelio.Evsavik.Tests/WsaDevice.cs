@@ -44,12 +44,13 @@ public sealed class WsaDevice : IDisposable
     public string DeviceFile(string path) => Path.Combine(State, "fs", path.TrimStart('/'));
 
     /// <summary>
-    /// The Start menu shortcut and icon WSA makes for an installed app.
+    /// The Start menu shortcut and icon WSA makes for an installed app, its arguments at the given
+    /// offset past the header.
     /// </summary>
-    public void AddWindowsShortcut(string packageId, string appName)
+    public void AddWindowsShortcut(string packageId, string appName, int offset = 0)
     {
         File.WriteAllBytes(Path.Combine(Windows, "shortcuts", $"{appName}.lnk"),
-            [0x4c, 0, 0, 0, .. Encoding.Unicode.GetBytes($"/launch wsa://{packageId}"), 0, 0]);
+            [0x4c, 0, 0, 0, .. new byte[offset], .. Encoding.Unicode.GetBytes($"/launch wsa://{packageId}"), 0, 0]);
         File.WriteAllBytes(Path.Combine(Windows, "icons", $"{packageId}.ico"), [0, 0, 1, 0]);
     }
 

@@ -1,5 +1,4 @@
 using System.Reflection;
-using System.Runtime.InteropServices;
 using Quadelio.Common.Carbon.Basic;
 using Quadelio.Evsavik.Core.Contracts.Services;
 using Quadelio.Evsavik.Core.Models;
@@ -13,11 +12,11 @@ public sealed class InfoService : IInfoService
 {
     public CrisperInfo CrisperInfo { get; } = new()
     {
-        BuildCPU = RuntimeInformation.ProcessArchitecture.ToString(),
-        BuildOS = RuntimeInformation.OSDescription,
-        BuildMachine = Environment.MachineName,
-        BuildEngine = RuntimeInformation.FrameworkDescription,
-        BuildDate = File.GetLastWriteTime(Assembly.GetEntryAssembly()?.Location ?? typeof(InfoService).Assembly.Location).ToString("yyyy-MM-dd"),
+        BuildCPU = BuildMetadata("BuildCPU"),
+        BuildOS = BuildMetadata("BuildOS"),
+        BuildMachine = BuildMetadata("BuildMachine"),
+        BuildEngine = BuildMetadata("BuildEngine"),
+        BuildDate = BuildMetadata("BuildDate"),
     };
 
     public string AppVersion { get; } = (Assembly.GetEntryAssembly() ?? typeof(InfoService).Assembly).GetName().Version?.ToString() ?? "0.0.0.0";
@@ -31,4 +30,10 @@ public sealed class InfoService : IInfoService
         new() { Name = "ZXing.Net", Author = "Michael Jahn", Link = "https://github.com/micjahn/ZXing.Net" },
         new() { Name = "Android Debug Bridge", Author = "Google", Link = "https://developer.android.com/tools/adb" },
     };
+
+    /// <summary>
+    /// What the head's build recorded about itself (AssemblyMetadata items in its project file).
+    /// </summary>
+    private static string BuildMetadata(string key)
+        => Assembly.GetEntryAssembly()?.GetCustomAttributes<AssemblyMetadataAttribute>().FirstOrDefault(x => x.Key == key)?.Value ?? string.Empty;
 }

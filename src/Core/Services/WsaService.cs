@@ -79,11 +79,12 @@ public sealed class WsaService : IWsaService
 
     /// <summary>
     /// A shortcut keeps its arguments as UTF-16 text; the package id follows "wsa://" up to the
-    /// first character a package id can't hold.
+    /// first character a package id can't hold. Nothing aligns that text, so it is read from byte 0
+    /// and from byte 1.
     /// </summary>
     private static string? ReadLaunchedPackage(byte[] shortcut)
     {
-        var text = Encoding.Unicode.GetString(shortcut);
+        var text = Encoding.Unicode.GetString(shortcut) + "\0" + Encoding.Unicode.GetString(shortcut.Skip(1).ToArray());
         var start = text.IndexOf(LaunchPrefix, StringComparison.Ordinal);
         if (start < 0)
         {
