@@ -33,10 +33,11 @@ namespace Quadelio.Evsavik.Helpers
                 }
 
                 using (Windows.Storage.Streams.IRandomAccessStreamWithContentType windowsRuntimeStream = await streamRef.OpenReadAsync())
+                using (Image image = Image.FromStream(windowsRuntimeStream.AsStream()))
                 {
                     // The WinRT stream is wrapped as a .NET stream so Image.FromStream can decode
-                    // it.
-                    return (Bitmap)Image.FromStream(windowsRuntimeStream.AsStream());
+                    // it; the image needs its stream open, so a copy that does not is returned.
+                    return new Bitmap(image);
                 }
             }
             catch (Exception ex)

@@ -280,8 +280,8 @@ public sealed partial class FileTransferViewModel : ObservableRecipient, INaviga
         picker.SuggestedStartLocation = PickerLocationId.Downloads;
         picker.SuggestedFileName = fileToPull.Filename;
         // The extension serves as both the choice label and the filter, with the label falling
-        // back to an empty string.
-        picker.FileTypeChoices.Add(fileToPull.Extension ?? "",
+        // back to the file name, as the picker refuses an empty label.
+        picker.FileTypeChoices.Add(string.IsNullOrEmpty(fileToPull.Extension) ? fileToPull.Filename : fileToPull.Extension,
             new List<string>
             {
                 $".{fileToPull.Extension}"
@@ -364,7 +364,8 @@ public sealed partial class FileTransferViewModel : ObservableRecipient, INaviga
             var pullTasks = new List<Task>();
             // All pulls start at once and run concurrently; each continuation sorts its task into
             // the success count or failure list, checking faulted or cancelled first so Result is
-            // read only on completed tasks.
+            // read only on completed tasks. Continuations run on pool threads at once, so the count
+            // and list are updated atomically.
             filesToPull.ForEach(x =>
             {
                 var src = PathHelper.CombineLinuxPath(x.ParentPath, x.Filename);
@@ -376,13 +377,13 @@ public sealed partial class FileTransferViewModel : ObservableRecipient, INaviga
                     {
                         if (task.IsFaulted || task.IsCanceled)
                         {
-                            failedList.Add(src);
+                            lock (failedList) failedList.Add(src);
                         } else if (task.IsCompletedSuccessfully && task.Result)
                         {
-                            successCount++;
+                            Interlocked.Increment(ref successCount);
                         } else if (!task.Result)
                         {
-                            failedList.Add(src);
+                            lock (failedList) failedList.Add(src);
                         }
                     });
                 pullTasks.Add(pullTask);
@@ -442,19 +443,19 @@ public sealed partial class FileTransferViewModel : ObservableRecipient, INaviga
                 // Each file lands in the directory currently shown, under its PC file name.
                 var destination = PathHelper.CombineLinuxPath(CurrentPath, filename);
                 // Sends run concurrently and are classified like multiple pulls, but failures are
-                // listed by their PC path.
+                // listed by their PC path, and updated atomically the same way.
                 var sendTask = adbService.SendFileAsync(file.Path, destination)
                     .ContinueWith(task =>
                     {
                         if (task.IsFaulted || task.IsCanceled)
                         {
-                            failedList.Add(file.Path);
+                            lock (failedList) failedList.Add(file.Path);
                         } else if (task.IsCompletedSuccessfully && task.Result)
                         {
-                            successCount++;
+                            Interlocked.Increment(ref successCount);
                         } else if (!task.Result)
                         {
-                            failedList.Add(file.Path);
+                            lock (failedList) failedList.Add(file.Path);
                         }
                     });
 

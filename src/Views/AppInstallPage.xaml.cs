@@ -3,8 +3,8 @@
  * on ViewModel.Source, the list of ApkInstallInfo entries the grid shows. Picked files become
  * Pending entries, which go through ViewModel.AddNewItem and are then handed to
  * HandleApkInstallInfo on the UI dispatcher. Install works in two steps: the button opens a
- * confirmation flyout, and confirming runs InstallApkCommand. Sorting sets the grid's ItemsSource
- * to a sorted List copy of Source.
+ * confirmation flyout, and confirming runs InstallApkCommand. Sorting reorders Source itself, so
+ * the grid keeps showing later additions and removals.
  */
 using System;
 using CommunityToolkit.WinUI;
@@ -162,16 +162,20 @@ public sealed partial class AppInstallPage : Page
 
         // Both unsorted and Descending lead to Ascending, so repeated clicks alternate between the
         // two directions.
+        List<ApkInstallInfo> sorted;
         if (e.Column.SortDirection != DataGridSortDirection.Ascending)
         {
-            AppInstallDataGrid.ItemsSource = ViewModel.Source.OrderBy(x => getFieldFunc(x).ToLower()).ToList();
+            sorted = ViewModel.Source.OrderBy(x => getFieldFunc(x).ToLower()).ToList();
             e.Column.SortDirection = DataGridSortDirection.Ascending;
         }
         else
         {
-            AppInstallDataGrid.ItemsSource = ViewModel.Source.OrderByDescending(x => getFieldFunc(x).ToLower()).ToList();
+            sorted = ViewModel.Source.OrderByDescending(x => getFieldFunc(x).ToLower()).ToList();
             e.Column.SortDirection = DataGridSortDirection.Descending;
         }
+
+        ViewModel.Source.Clear();
+        sorted.ForEach(ViewModel.Source.Add);
 
         // Clears the sort arrows on the other columns, so only the sorted column shows one.
         foreach (var column in AppInstallDataGrid.Columns)
