@@ -23,7 +23,7 @@ namespace Quadelio.Evsavik.Helpers
             UICommand closeCommand = new UICommand("OK");
             // A ContentDialog needs a XamlRoot to appear; it is taken from the main window's
             // content.
-            ContentDialog noWifiDialog = new ContentDialog
+            ContentDialog dialog = new ContentDialog
             {
                 XamlRoot = App.MainWindow.Content.XamlRoot,
                 Content = new TextBlock
@@ -36,7 +36,7 @@ namespace Quadelio.Evsavik.Helpers
             };
 
             // Completes once the dialog closes; which button closed it is ignored.
-            await noWifiDialog.ShowAsync();
+            await dialog.ShowAsync();
         }
     }
 }

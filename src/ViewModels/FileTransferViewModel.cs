@@ -389,7 +389,7 @@ public sealed partial class FileTransferViewModel : ObservableRecipient, INaviga
                 pullTasks.Add(pullTask);
             });
 
-            await Task.WhenAll(pullTasks.ToArray());
+            await Task.WhenAll(pullTasks);
             // The toast is sent only when at least one file arrived.
             if (successCount > 0)
             {
@@ -414,7 +414,7 @@ public sealed partial class FileTransferViewModel : ObservableRecipient, INaviga
         {
             message += "\n\n";
             message += $"{"FileTransfer_Notification_FailedToPull".GetLocalized()}\n  ";
-            message += string.Join("\n  ", failedList.ToArray());
+            message += string.Join("\n  ", failedList);
             message += "\n\n";
             message += $"{"FileTransfer_Notification_Rename".GetLocalized()}";
         }
@@ -462,7 +462,7 @@ public sealed partial class FileTransferViewModel : ObservableRecipient, INaviga
                 sendTasks.Add(sendTask);
             }
 
-            await Task.WhenAll(sendTasks.ToArray());
+            await Task.WhenAll(sendTasks);
         }
         catch (Exception e)
         {
@@ -480,7 +480,7 @@ public sealed partial class FileTransferViewModel : ObservableRecipient, INaviga
         {
             message += "\n\n";
             message += $"{"FileTransfer_Notification_FailedToPush".GetLocalized()}\n  ";
-            message += string.Join("\n  ", failedList.ToArray());
+            message += string.Join("\n  ", failedList);
             message += "\n\n";
             message += $"{"FileTransfer_Notification_Rename".GetLocalized()}";
         }
